@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class Sphere : MonoBehaviour {
+
+	public bool pressiPhoneShootButton;
+	public bool pressiPhoneShootButtonEnded;
+}
