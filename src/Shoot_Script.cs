@@ -6,23 +6,20 @@ public class Shoot_Script : MonoBehaviour {
 
 	void Update()
 	{
+		sphere.GetComponent<Sphere>().pressiPhoneShootButton=false;
+		sphere.GetComponent<Sphere>().pressiPhoneShootButtonEnded=false;
 		for (int fingerIndex = 0; fingerIndex < Input.touchCount; fingerIndex++)
 		 {
 		 Touch touch = Input.touches[fingerIndex];
-		 // Each touch overwrites the flag, so with several fingers only the last touch decides it;
 		 // a lifted touch is never Stationary, so holding ends when the finger lifts.
 		 if (touch.phase == TouchPhase.Stationary && guiTexture.HitTest( touch.position)) {
 			sphere.GetComponent<Sphere>().pressiPhoneShootButton=true;
-		}else{
-			sphere.GetComponent<Sphere>().pressiPhoneShootButton=false;
 		}
 		
 		
 		// True for a single frame only, the frame the finger lifts over the button.
 		if (touch.phase == TouchPhase.Ended && guiTexture.HitTest( touch.position)) {
 			sphere.GetComponent<Sphere>().pressiPhoneShootButtonEnded=true;
-		}else{
-			sphere.GetComponent<Sphere>().pressiPhoneShootButtonEnded=false;
 		}
 	 	
 	 }
